@@ -1,0 +1,28 @@
+namespace orderby
+{
+    using System;
+    using System.Linq;
+
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            int[] range = { 10, -19, 4, 7, 2, -5, 0 };
+
+            // Sorting is deferred until the foreach enumerates result, producing 10 7 4 2 0 -5
+            // -19.
+            var result = range.OrderByDescending(n => n);
+            
+            Console.Write("Values in ascending order: ");
+
+            foreach (var result1 in result)
+                Console.Write(result1 + " ");
+            
+           
+            Console.WriteLine();
+            // Keeps the console window open until a key is pressed.
+            Console.ReadKey();
+
+        }
+    }
+}
