@@ -9,9 +9,9 @@ namespace orderby
         {
             int[] range = { 10, -19, 4, 7, 2, -5, 0 };
 
-            // Sorting is deferred until the foreach enumerates result, producing 10 7 4 2 0 -5
-            // -19.
-            var result = range.OrderByDescending(n => n);
+            // Sorting is deferred until the foreach enumerates result, producing -19 -5 0 2 4 7
+            // 10.
+            var result = range.OrderBy(n => n);
             
             Console.Write("Values in ascending order: ");
 
