@@ -15,8 +15,8 @@ namespace orderby
             
             Console.Write("Values in ascending order: ");
 
-            foreach (var result1 in result)
-                Console.Write(result1 + " ");
+            foreach (var value in result)
+                Console.Write(value + " ");
             
            
             Console.WriteLine();
