@@ -5,10 +5,10 @@ namespace NestedSelect
     /// </summary>
     class ChrPair
     {
-        public ChrPair(char c, char c2)
+        public ChrPair(char first, char second)
         {
-            First = c;
-            Second = c2;
+            First = first;
+            Second = second;
         }
 
         public char First;
